@@ -243,9 +243,9 @@ namespace rntvwro_
 		{
 			try
 			{
-				// Returns the boxed value true as the context value, not null, unlike
-				// GetContextValue_Start and GetContextValue_End.
-				return true;
+				// Returns null, like GetContextValue_Start and GetContextValue_End: this class
+				// keeps no context value of its own.
+				return null;
 
 			}
 			catch (Exception ex)

@@ -284,9 +284,9 @@ namespace rntvwro_
         {
             try
             {
-                // Returns a boxed true, not null. The GetContextValue_* hooks further down return
-                // null, so the two paths give callers different defaults.
-                return true;
+                // Returns null, as the GetContextValue_* hooks further down do, so both paths
+                // give callers the same default.
+                return null;
             }
             catch (Exception eX)
             {
@@ -1948,7 +1948,7 @@ namespace rntvwro_
         {
             try
             {
-                // Returns null, unlike the interface GetContextValue, which returns a boxed true.
+                // Returns null, like the interface GetContextValue.
                 return null;
             }
             catch (Exception eX)

@@ -308,8 +308,8 @@ namespace rntvwro_
 
             try
             {
-                // Returns boxed true whatever sContextName is given.
-                return true;
+                // Returns null whatever sContextName is given: no context value is kept here.
+                return null;
 
             }
             catch (System.Exception e)

@@ -270,16 +270,15 @@ namespace rntvwro_
         }
 
         /// <summary>
-        /// Returns a boxed true for every context name, not a value looked up by name.
+        /// Returns null for every context name, since this class keeps no context values.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
             try
             {
-                // Any caller that casts the result to bool gets true. A caller that expects
-                // another type for a given name does not.
-                bool bReturn = true;
-                return bReturn;
+                // Null tells the caller this class supplies no value for sContextName.
+                object oReturn = null;
+                return oReturn;
             }
             catch (Exception ex)
             {

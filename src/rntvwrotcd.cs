@@ -283,9 +283,9 @@ namespace rntvwro_
         {
             try
             {
-                // The interface version returns the boxed value true for any context name. The
-                // GetContextValue_* callouts return null instead.
-                return true;
+                // The interface version returns null for any context name, as the
+                // GetContextValue_* callouts do.
+                return null;
             }
             catch (Exception eGetContextValue)
             {

@@ -264,7 +264,7 @@ namespace rntvwro.Tests
         }
 
         [Theory, MemberData(nameof(Screens))]
-        public void ContextValuesAreTrueOrLeftToTheRuntime(string sScreenName)
+        public void ContextValuesAreLeftToTheRuntime(string sScreenName)
         {
             object oScreen = Load(sScreenName);
             IContext ISMContext = (IContext)oScreen;
@@ -278,7 +278,7 @@ namespace rntvwro.Tests
             ICallOut.SetContextValue_ErrHdlr(ref sContextName, ref oValue, ref htContextItems, ref exx);
             ICallOut.SetContextValue_ErrHdlr(ref sContextName, ref oValue, ref htItems, ref exx);
 
-            Assert.Equal(true, ISMContext.GetContextValue(sContextName));
+            Assert.Null(ISMContext.GetContextValue(sContextName));
             Assert.Null(ICallOut.GetContextValue_Start(ref sContextName, ref htContextItems));
             Assert.Null(ICallOut.GetContextValue_Start(ref sContextName, ref htItems));
             Assert.Null(ICallOut.GetContextValue_End(ref sContextName, ref htContextItems));
