@@ -107,11 +107,7 @@ namespace rntvwro_
             }
             catch (System.Exception e)
             {
-                // string.Concat treats null array entries as empty, so the message is exactly
-                // args[0]. The other slots add nothing.
-                string[] args = new string[5];
-                args[0] = "ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(string.Concat(args), "ILBO0010", e.Message);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -151,11 +147,9 @@ namespace rntvwro_
             }
             catch (System.Exception e)
             {
-                string[] args1 = new string[7];
-                args1[0] = "ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\", " +
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\", " +
                           " sEventName = \"" + sEventName + "\", sEventDetails = \"" +
-                          sEventDetails + "\")";
-                FillMessageObject(string.Concat(args1), "ILBO0009", e.Message);
+                          sEventDetails + "\")", "ILBO0009", e.Message);
                 throw new System.Exception(e.Message, e);
 
             }
@@ -234,10 +228,8 @@ namespace rntvwro_
             }
             catch (System.Exception e)
             {
-                string[] args4 = new string[5];
-                args4[0] = "ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", " +
-                              "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(string.Concat(args4), "ILBO0016", e.Message);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", " +
+                              "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -253,11 +245,9 @@ namespace rntvwro_
             }
             catch (System.Exception e)
             {
-                string[] args5 = new string[7];
-                args5[0] = "ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", " +
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", " +
                         "sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = " +
-                        "\"" + nodeScreenInfo.OuterXml + "\" )";
-                FillMessageObject(string.Concat(args5), "ILBO0017", e.Message);
+                        "\"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
                 throw new System.Exception(e.Message, e);
 
             }
@@ -274,9 +264,7 @@ namespace rntvwro_
             }
             catch (System.Exception e)
             {
-                string[] args6 = new string[5];
-                args6[0] = "ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")";
-                FillMessageObject(string.Concat(args6), "ILBO0018", e.Message);
+                FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -292,10 +280,8 @@ namespace rntvwro_
             }
             catch (System.Exception e)
             {
-                string[] args3 = new string[5];
-                args3[0] = "ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", " +
-                          "sContextValue = " + sContextValue + ")";
-                FillMessageObject(string.Concat(args3), "ILBO0015", e.Message);
+                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", " +
+                          "sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
                 throw new System.Exception(e.Message, e);
             }
 
@@ -801,12 +787,7 @@ namespace rntvwro_
             {
 
 
-                string[] args8 = new string[7];
-                args8[0] = "rntvwropenalty : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-
-
-
-                FillMessageObject(string.Concat(args8), "ILBO0005", e.Message);
+                FillMessageObject("rntvwropenalty : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
                 throw new System.Exception(e.Message, e);
 
             }
@@ -822,9 +803,7 @@ namespace rntvwro_
             }
             catch (System.Exception e)
             {
-                string[] args8 = new string[7];
-                args8[0] = "rntvwropenalty : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                FillMessageObject(string.Concat(args8), "ILBO0005", e.Message);
+                FillMessageObject("rntvwropenalty : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -842,12 +821,7 @@ namespace rntvwro_
             {
 
 
-                string[] args8 = new string[7];
-                args8[0] = "rntvwropenalty : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-
-
-
-                FillMessageObject(string.Concat(args8), "ILBO0005", e.Message);
+                FillMessageObject("rntvwropenalty : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
                 throw new System.Exception(e.Message, e);
 
             }
@@ -863,9 +837,7 @@ namespace rntvwro_
             }
             catch (System.Exception e)
             {
-                string[] args8 = new string[7];
-                args8[0] = "rntvwropenalty : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                FillMessageObject(string.Concat(args8), "ILBO0005", e.Message);
+                FillMessageObject("rntvwropenalty : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -883,12 +855,7 @@ namespace rntvwro_
             {
 
 
-                string[] args8 = new string[7];
-                args8[0] = "rntvwropenalty : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-
-
-
-                FillMessageObject(string.Concat(args8), "ILBO0005", e.Message);
+                FillMessageObject("rntvwropenalty : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
                 throw new System.Exception(e.Message, e);
 
             }
@@ -904,9 +871,7 @@ namespace rntvwro_
             }
             catch (System.Exception e)
             {
-                string[] args8 = new string[7];
-                args8[0] = "rntvwropenalty : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                FillMessageObject(string.Concat(args8), "ILBO0005", e.Message);
+                FillMessageObject("rntvwropenalty : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -927,9 +892,7 @@ namespace rntvwro_
             {
 
 
-                string[] args7 = new string[5];
-                args7[0] = "rntvwropenalty : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")";
-                FillMessageObject(string.Concat(args7), "ILBO0006", e.Message);
+                FillMessageObject("rntvwropenalty : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -945,9 +908,7 @@ namespace rntvwro_
             }
             catch (System.Exception e)
             {
-                string[] args7 = new string[5];
-                args7[0] = "rntvwropenalty : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")";
-                FillMessageObject(string.Concat(args7), "ILBO0006", e.Message);
+                FillMessageObject("rntvwropenalty : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -966,9 +927,7 @@ namespace rntvwro_
             {
 
 
-                string[] args7 = new string[5];
-                args7[0] = "rntvwropenalty : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")";
-                FillMessageObject(string.Concat(args7), "ILBO0006", e.Message);
+                FillMessageObject("rntvwropenalty : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -984,9 +943,7 @@ namespace rntvwro_
             }
             catch (System.Exception e)
             {
-                string[] args7 = new string[5];
-                args7[0] = "rntvwropenalty : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")";
-                FillMessageObject(string.Concat(args7), "ILBO0006", e.Message);
+                FillMessageObject("rntvwropenalty : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1005,9 +962,7 @@ namespace rntvwro_
             {
 
 
-                string[] args7 = new string[5];
-                args7[0] = "rntvwropenalty : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")";
-                FillMessageObject(string.Concat(args7), "ILBO0006", e.Message);
+                FillMessageObject("rntvwropenalty : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1023,9 +978,7 @@ namespace rntvwro_
             }
             catch (System.Exception e)
             {
-                string[] args7 = new string[5];
-                args7[0] = "rntvwropenalty : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")";
-                FillMessageObject(string.Concat(args7), "ILBO0006", e.Message);
+                FillMessageObject("rntvwropenalty : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1043,9 +996,7 @@ namespace rntvwro_
             {
 
 
-                string[] args9 = new string[9];
-                args9[0] = "rntvwropenalty : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-                FillMessageObject(string.Concat(args9), "ILBO0007", e.Message);
+                FillMessageObject("rntvwropenalty : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1061,9 +1012,7 @@ namespace rntvwro_
             }
             catch (System.Exception e)
             {
-                string[] args9 = new string[9];
-                args9[0] = "rntvwropenalty : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-                FillMessageObject(string.Concat(args9), "ILBO0007", e.Message);
+                FillMessageObject("rntvwropenalty : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1081,9 +1030,7 @@ namespace rntvwro_
             {
 
 
-                string[] args9 = new string[9];
-                args9[0] = "rntvwropenalty : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-                FillMessageObject(string.Concat(args9), "ILBO0007", e.Message);
+                FillMessageObject("rntvwropenalty : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1099,9 +1046,7 @@ namespace rntvwro_
             }
             catch (System.Exception e)
             {
-                string[] args9 = new string[9];
-                args9[0] = "rntvwropenalty : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-                FillMessageObject(string.Concat(args9), "ILBO0007", e.Message);
+                FillMessageObject("rntvwropenalty : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1119,9 +1064,7 @@ namespace rntvwro_
             {
 
 
-                string[] args9 = new string[9];
-                args9[0] = "rntvwropenalty : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-                FillMessageObject(string.Concat(args9), "ILBO0007", e.Message);
+                FillMessageObject("rntvwropenalty : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1137,9 +1080,7 @@ namespace rntvwro_
             }
             catch (System.Exception e)
             {
-                string[] args9 = new string[9];
-                args9[0] = "rntvwropenalty : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-                FillMessageObject(string.Concat(args9), "ILBO0007", e.Message);
+                FillMessageObject("rntvwropenalty : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1200,14 +1141,12 @@ namespace rntvwro_
             catch (System.Exception e)
             {
 
-                string[] args10 = new string[7];
-                args10[0] = "rntvwropenalty : PerformTask(sControlID = \"" + sControlID + "\", " +
-                          " sEventName = \"" + sEventName + "\", sEventDetails = \"" +
-                          sEventDetails + "\")";
                 // Unlike the other hooks, the PerformTask hooks record the error and return false
                 // instead of rethrowing. The framework sees a failed step rather than an
                 // exception.
-                FillMessageObject(string.Concat(args10), "ILBO0009", e.Message);
+                FillMessageObject("rntvwropenalty : PerformTask(sControlID = \"" + sControlID + "\", " +
+                          " sEventName = \"" + sEventName + "\", sEventDetails = \"" +
+                          sEventDetails + "\")", "ILBO0009", e.Message);
                 // False is the failure signal to the framework; no exception leaves this hook.
                 return false;
             }
@@ -1230,11 +1169,9 @@ namespace rntvwro_
             catch (System.Exception e)
             {
 
-                string[] args10 = new string[7];
-                args10[0] = "rntvwropenalty : PerformTask(sControlID = \"" + sControlID + "\", " +
+                FillMessageObject("rntvwropenalty : PerformTask(sControlID = \"" + sControlID + "\", " +
                           " sEventName = \"" + sEventName + "\", sEventDetails = \"" +
-                          sEventDetails + "\")";
-                FillMessageObject(string.Concat(args10), "ILBO0009", e.Message);
+                          sEventDetails + "\")", "ILBO0009", e.Message);
                 // Same rule as the Dictionary overload: record the message and return false, never
                 // throw.
                 return false;
@@ -1256,13 +1193,11 @@ namespace rntvwro_
             }
             catch (System.Exception e)
             {
-                string[] args10 = new string[7];
-                args10[0] = "rntvwropenalty : PerformTask(sControlID = \"" + sControlID + "\", " +
-                          " sEventName = \"" + sEventName + "\", sEventDetails = \"" +
-                          sEventDetails + "\")";
                 // Record the message and return false, so the task step fails without an exception
                 // reaching the caller.
-                FillMessageObject(string.Concat(args10), "ILBO0009", e.Message);
+                FillMessageObject("rntvwropenalty : PerformTask(sControlID = \"" + sControlID + "\", " +
+                          " sEventName = \"" + sEventName + "\", sEventDetails = \"" +
+                          sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1283,11 +1218,9 @@ namespace rntvwro_
             }
             catch (System.Exception e)
             {
-                string[] args10 = new string[7];
-                args10[0] = "rntvwropenalty : PerformTask(sControlID = \"" + sControlID + "\", " +
+                FillMessageObject("rntvwropenalty : PerformTask(sControlID = \"" + sControlID + "\", " +
                           " sEventName = \"" + sEventName + "\", sEventDetails = \"" +
-                          sEventDetails + "\")";
-                FillMessageObject(string.Concat(args10), "ILBO0009", e.Message);
+                          sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1307,13 +1240,11 @@ namespace rntvwro_
             }
             catch (System.Exception e)
             {
-                string[] args10 = new string[7];
-                args10[0] = "rntvwropenalty : PerformTask(sControlID = \"" + sControlID + "\", " +
-                          " sEventName = \"" + sEventName + "\", sEventDetails = \"" +
-                          sEventDetails + "\")";
                 // Record the message and return false, so the service step is reported as failed
                 // to the framework.
-                FillMessageObject(string.Concat(args10), "ILBO0009", e.Message);
+                FillMessageObject("rntvwropenalty : PerformTask(sControlID = \"" + sControlID + "\", " +
+                          " sEventName = \"" + sEventName + "\", sEventDetails = \"" +
+                          sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1333,11 +1264,9 @@ namespace rntvwro_
             }
             catch (System.Exception e)
             {
-                string[] args10 = new string[7];
-                args10[0] = "rntvwropenalty : PerformTask(sControlID = \"" + sControlID + "\", " +
+                FillMessageObject("rntvwropenalty : PerformTask(sControlID = \"" + sControlID + "\", " +
                           " sEventName = \"" + sEventName + "\", sEventDetails = \"" +
-                          sEventDetails + "\")";
-                FillMessageObject(string.Concat(args10), "ILBO0009", e.Message);
+                          sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1356,13 +1285,11 @@ namespace rntvwro_
             }
             catch (System.Exception e)
             {
-                string[] args10 = new string[7];
-                args10[0] = "rntvwropenalty : PerformTask(sControlID = \"" + sControlID + "\", " +
-                          " sEventName = \"" + sEventName + "\", sEventDetails = \"" +
-                          sEventDetails + "\")";
                 // Record the message and return false; bServiceResult is left as the framework
                 // passed it.
-                FillMessageObject(string.Concat(args10), "ILBO0009", e.Message);
+                FillMessageObject("rntvwropenalty : PerformTask(sControlID = \"" + sControlID + "\", " +
+                          " sEventName = \"" + sEventName + "\", sEventDetails = \"" +
+                          sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1381,11 +1308,9 @@ namespace rntvwro_
             }
             catch (System.Exception e)
             {
-                string[] args10 = new string[7];
-                args10[0] = "rntvwropenalty : PerformTask(sControlID = \"" + sControlID + "\", " +
+                FillMessageObject("rntvwropenalty : PerformTask(sControlID = \"" + sControlID + "\", " +
                           " sEventName = \"" + sEventName + "\", sEventDetails = \"" +
-                          sEventDetails + "\")";
-                FillMessageObject(string.Concat(args10), "ILBO0009", e.Message);
+                          sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1408,12 +1333,10 @@ namespace rntvwro_
             catch (System.Exception e)
             {
 
-                string[] args10 = new string[7];
-                args10[0] = "rntvwropenalty : PerformTask(sControlID = \"" + sControlID + "\", " +
-                          " sEventName = \"" + sEventName + "\", sEventDetails = \"" +
-                          sEventDetails + "\")";
                 // Record the message and return false, so the end step fails without throwing.
-                FillMessageObject(string.Concat(args10), "ILBO0009", e.Message);
+                FillMessageObject("rntvwropenalty : PerformTask(sControlID = \"" + sControlID + "\", " +
+                          " sEventName = \"" + sEventName + "\", sEventDetails = \"" +
+                          sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1435,11 +1358,9 @@ namespace rntvwro_
             catch (System.Exception e)
             {
 
-                string[] args10 = new string[7];
-                args10[0] = "rntvwropenalty : PerformTask(sControlID = \"" + sControlID + "\", " +
+                FillMessageObject("rntvwropenalty : PerformTask(sControlID = \"" + sControlID + "\", " +
                           " sEventName = \"" + sEventName + "\", sEventDetails = \"" +
-                          sEventDetails + "\")";
-                FillMessageObject(string.Concat(args10), "ILBO0009", e.Message);
+                          sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1459,13 +1380,11 @@ namespace rntvwro_
             {
 
 
-                string[] args10 = new string[7];
-                args10[0] = "rntvwropenalty : PerformTask(sControlID = \"" + sControlID + "\", " +
-                          " sEventName = \"" + sEventName + "\", sEventDetails = \"" +
-                          sEventDetails + "\")";
                 // Even the error hook returns false on its own failure rather than throwing over
                 // the exception it was handling.
-                FillMessageObject(string.Concat(args10), "ILBO0009", e.Message);
+                FillMessageObject("rntvwropenalty : PerformTask(sControlID = \"" + sControlID + "\", " +
+                          " sEventName = \"" + sEventName + "\", sEventDetails = \"" +
+                          sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1486,11 +1405,9 @@ namespace rntvwro_
             {
 
 
-                string[] args10 = new string[7];
-                args10[0] = "rntvwropenalty : PerformTask(sControlID = \"" + sControlID + "\", " +
+                FillMessageObject("rntvwropenalty : PerformTask(sControlID = \"" + sControlID + "\", " +
                           " sEventName = \"" + sEventName + "\", sEventDetails = \"" +
-                          sEventDetails + "\")";
-                FillMessageObject(string.Concat(args10), "ILBO0009", e.Message);
+                          sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1509,11 +1426,8 @@ namespace rntvwro_
             {
 
 
-                // string.Concat skips the null entries, so the text equals args14[0].
-                string[] args14 = new string[5];
-                args14[0] = "rntvwropenalty : UpdateScreenData(sTabName = \"" + sTabName + "\", " +
-                        "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(string.Concat(args14), "ILBO0010", e.Message);
+                FillMessageObject("rntvwropenalty : UpdateScreenData(sTabName = \"" + sTabName + "\", " +
+                        "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1533,10 +1447,8 @@ namespace rntvwro_
             {
 
 
-                string[] args14 = new string[5];
-                args14[0] = "rntvwropenalty : UpdateScreenData(sTabName = \"" + sTabName + "\", " +
-                        "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(string.Concat(args14), "ILBO0010", e.Message);
+                FillMessageObject("rntvwropenalty : UpdateScreenData(sTabName = \"" + sTabName + "\", " +
+                        "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1555,10 +1467,8 @@ namespace rntvwro_
             {
 
 
-                string[] args14 = new string[5];
-                args14[0] = "rntvwropenalty : UpdateScreenData(sTabName = \"" + sTabName + "\", " +
-                        "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(string.Concat(args14), "ILBO0010", e.Message);
+                FillMessageObject("rntvwropenalty : UpdateScreenData(sTabName = \"" + sTabName + "\", " +
+                        "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1578,10 +1488,8 @@ namespace rntvwro_
             {
 
 
-                string[] args14 = new string[5];
-                args14[0] = "rntvwropenalty : UpdateScreenData(sTabName = \"" + sTabName + "\", " +
-                        "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(string.Concat(args14), "ILBO0010", e.Message);
+                FillMessageObject("rntvwropenalty : UpdateScreenData(sTabName = \"" + sTabName + "\", " +
+                        "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1600,10 +1508,8 @@ namespace rntvwro_
             {
 
 
-                string[] args14 = new string[5];
-                args14[0] = "rntvwropenalty : UpdateScreenData(sTabName = \"" + sTabName + "\", " +
-                        "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(string.Concat(args14), "ILBO0010", e.Message);
+                FillMessageObject("rntvwropenalty : UpdateScreenData(sTabName = \"" + sTabName + "\", " +
+                        "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1623,10 +1529,8 @@ namespace rntvwro_
             {
 
 
-                string[] args14 = new string[5];
-                args14[0] = "rntvwropenalty : UpdateScreenData(sTabName = \"" + sTabName + "\", " +
-                        "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(string.Concat(args14), "ILBO0010", e.Message);
+                FillMessageObject("rntvwropenalty : UpdateScreenData(sTabName = \"" + sTabName + "\", " +
+                        "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1645,10 +1549,8 @@ namespace rntvwro_
             {
 
 
-                string[] args14 = new string[5];
-                args14[0] = "rntvwropenalty : UpdateScreenData(sTabName = \"" + sTabName + "\", " +
-                       "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(string.Concat(args14), "ILBO0010", e.Message);
+                FillMessageObject("rntvwropenalty : UpdateScreenData(sTabName = \"" + sTabName + "\", " +
+                       "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new System.Exception(e.Message, e);
 
             }
@@ -1667,10 +1569,8 @@ namespace rntvwro_
             {
 
 
-                string[] args14 = new string[5];
-                args14[0] = "rntvwropenalty : UpdateScreenData(sTabName = \"" + sTabName + "\", " +
-                       "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(string.Concat(args14), "ILBO0010", e.Message);
+                FillMessageObject("rntvwropenalty : UpdateScreenData(sTabName = \"" + sTabName + "\", " +
+                       "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new System.Exception(e.Message, e);
 
             }
@@ -2304,10 +2204,8 @@ namespace rntvwro_
             {
 
 
-                string[] args16 = new string[5];
-                args16[0] = "rntvwropenalty : GetScreenData(sTabName = \"" + sTabName + "\", " +
-                             "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(string.Concat(args16), "ILBO0016", e.Message);
+                FillMessageObject("rntvwropenalty : GetScreenData(sTabName = \"" + sTabName + "\", " +
+                             "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -2325,10 +2223,8 @@ namespace rntvwro_
             {
 
 
-                string[] args16 = new string[5];
-                args16[0] = "rntvwropenalty : GetScreenData(sTabName = \"" + sTabName + "\", " +
-                             "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(string.Concat(args16), "ILBO0016", e.Message);
+                FillMessageObject("rntvwropenalty : GetScreenData(sTabName = \"" + sTabName + "\", " +
+                             "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -2347,10 +2243,8 @@ namespace rntvwro_
             {
 
 
-                string[] args16 = new string[5];
-                args16[0] = "rntvwropenalty : GetScreenData(sTabName = \"" + sTabName + "\", " +
-                             "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(string.Concat(args16), "ILBO0016", e.Message);
+                FillMessageObject("rntvwropenalty : GetScreenData(sTabName = \"" + sTabName + "\", " +
+                             "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -2369,10 +2263,8 @@ namespace rntvwro_
             {
 
 
-                string[] args16 = new string[5];
-                args16[0] = "rntvwropenalty : GetScreenData(sTabName = \"" + sTabName + "\", " +
-                             "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(string.Concat(args16), "ILBO0016", e.Message);
+                FillMessageObject("rntvwropenalty : GetScreenData(sTabName = \"" + sTabName + "\", " +
+                             "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -2392,10 +2284,8 @@ namespace rntvwro_
                 {
 
 
-                    string[] args16 = new string[5];
-                    args16[0] = "rntvwropenalty : GetScreenData(sTabName = \"" + sTabName + "\", " +
-                                 "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                    FillMessageObject(string.Concat(args16), "ILBO0016", e.Message);
+                    FillMessageObject("rntvwropenalty : GetScreenData(sTabName = \"" + sTabName + "\", " +
+                                 "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                     throw new System.Exception(e.Message, e);
                 }
             }
@@ -2417,10 +2307,8 @@ namespace rntvwro_
                 {
 
 
-                    string[] args16 = new string[5];
-                    args16[0] = "rntvwropenalty : GetScreenData(sTabName = \"" + sTabName + "\", " +
-                                 "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                    FillMessageObject(string.Concat(args16), "ILBO0016", e.Message);
+                    FillMessageObject("rntvwropenalty : GetScreenData(sTabName = \"" + sTabName + "\", " +
+                                 "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                     throw new System.Exception(e.Message, e);
                 }
             }
@@ -2442,11 +2330,9 @@ namespace rntvwro_
             {
 
 
-                string[] args17 = new string[7];
-                args17[0] = "rntvwropenalty : GetTaskData(sTabName = \"" + sTabName + "\", " +
+                FillMessageObject("rntvwropenalty : GetTaskData(sTabName = \"" + sTabName + "\", " +
                                 "sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = " +
-                                "\"" + nodeScreenInfo.OuterXml + "\" )";
-                FillMessageObject(string.Concat(args17), "ILBO0017", e.Message);
+                                "\"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
                 throw new System.Exception(e.Message, e);
 
             }
@@ -2466,11 +2352,9 @@ namespace rntvwro_
             {
 
 
-                string[] args17 = new string[7];
-                args17[0] = "rntvwropenalty : GetTaskData(sTabName = \"" + sTabName + "\", " +
+                FillMessageObject("rntvwropenalty : GetTaskData(sTabName = \"" + sTabName + "\", " +
                                 "sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = " +
-                                "\"" + nodeScreenInfo.OuterXml + "\" )";
-                FillMessageObject(string.Concat(args17), "ILBO0017", e.Message);
+                                "\"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
                 throw new System.Exception(e.Message, e);
 
             }
@@ -2491,11 +2375,9 @@ namespace rntvwro_
             {
 
 
-                string[] args17 = new string[7];
-                args17[0] = "rntvwropenalty : GetTaskData(sTabName = \"" + sTabName + "\", " +
+                FillMessageObject("rntvwropenalty : GetTaskData(sTabName = \"" + sTabName + "\", " +
                                 "sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = " +
-                                "\"" + nodeScreenInfo.OuterXml + "\" )";
-                FillMessageObject(string.Concat(args17), "ILBO0017", e.Message);
+                                "\"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
                 throw new System.Exception(e.Message, e);
 
             }
@@ -2517,9 +2399,7 @@ namespace rntvwro_
             {
 
 
-                string[] args18 = new string[5];
-                args18[0] = "rntvwropenalty : GetDisplayURL(sTabName = \"" + sTabName + "\")";
-                FillMessageObject(string.Concat(args18), "ILBO0018", e.Message);
+                FillMessageObject("rntvwropenalty : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -2537,9 +2417,7 @@ namespace rntvwro_
             {
 
 
-                string[] args18 = new string[5];
-                args18[0] = "rntvwropenalty : GetDisplayURL(sTabName = \"" + sTabName + "\")";
-                FillMessageObject(string.Concat(args18), "ILBO0018", e.Message);
+                FillMessageObject("rntvwropenalty : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -2558,9 +2436,7 @@ namespace rntvwro_
             {
 
 
-                string[] args18 = new string[5];
-                args18[0] = "rntvwropenalty : GetDisplayURL(sTabName = \"" + sTabName + "\")";
-                FillMessageObject(string.Concat(args18), "ILBO0018", e.Message);
+                FillMessageObject("rntvwropenalty : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
