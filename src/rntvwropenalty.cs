@@ -1090,7 +1090,6 @@ namespace rntvwro_
         /// </summary>
         public IGlobalVariable GetVariable(ref String sVariable, ref Dictionary<string, object> htContextItems)
         {
-            IGlobalVariable iVariable = null;
             try
             {
 
